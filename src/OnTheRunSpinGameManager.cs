@@ -20,12 +20,12 @@ public class OnTheRunSpinGameManager : Manager<OnTheRunSpinGameManager> {
 	/// <summary>
 	/// An enum value outside the three tiers matches no case and awards nothing.
 	/// </summary>
-	protected void SpinGameReward(SpinPrizes priceType)
+	protected void SpinGameReward(SpinPrizes prizeType)
 	{
 		// Coin prizes scale from this base: Little gives 100 coins, Medium 5 * 100 = 500.
 		int coinFactor = 100;
 
-		switch(priceType)
+		switch(prizeType)
 		{  
 		case SpinPrizes.Little:
 			// UnityEngine.Random.Range with int arguments excludes the upper bound, so this yields
